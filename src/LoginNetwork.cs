@@ -10,9 +10,8 @@ public class LoginNetwork : ISingleton<LoginNetwork>
 
 	public void Init()
 	{
-
-        
-
+        NetworkManager.Instance.RegisterProcesser("PlayerVer", OnPlayerVerCallback);
+        NetworkManager.Instance.RegisterProcesser("PlayerList", OnPlayerListCallback);
     }
     #endregion
     #region 协议处理
@@ -28,7 +27,7 @@ public class LoginNetwork : ISingleton<LoginNetwork>
 
     public void SendLogin(string name,string pswd)
     {
-
+        NetworkManager.Instance.Send(new ProtoCmd.RequestLoginCmd { Suid = name, Key = pswd });
     }
     /// <summary>
     /// Receiving the player list moves the network state to InGamePlay with status Doing.

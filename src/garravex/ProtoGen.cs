@@ -1508,4 +1508,52 @@ namespace garravex {
             return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
     }
+    
+    /// <summary>
+    /// Row holding an ID and its Name at tags 1 and 2.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"MapID")]
+    public class MapID : global::ProtoBuf.IExtensible
+    {
+        private uint _ID;
+        private string _Name = string.Empty;
+        private global::ProtoBuf.IExtension extensionObject;
+        
+        public MapID()
+        {
+        }
+        
+        [global::System.ComponentModel.DefaultValueAttribute(((uint)(0)))]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ID", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint ID
+        {
+            get
+            {
+                return this._ID;
+            }
+            set
+            {
+                this._ID = value;
+            }
+        }
+        
+        [global::System.ComponentModel.DefaultValueAttribute(@"")]
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"Name", DataFormat=global::ProtoBuf.DataFormat.Default)]
+        public string Name
+        {
+            get
+            {
+                return this._Name;
+            }
+            set
+            {
+                this._Name = value;
+            }
+        }
+        
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
 }

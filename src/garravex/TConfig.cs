@@ -879,4 +879,35 @@ namespace garravex
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
+	//TriggerRare
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="TriggerRare")]
+	public class TriggerRare : global::ProtoBuf.IExtensible
+	{
+		private uint _ID;
+		private string _Rare = string.Empty;
+		private global::ProtoBuf.IExtension extensionObject;
+		
+		public TriggerRare() {}
+		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
+		public uint ID
+		{
+			get { return _ID; }
+			set { _ID = value; }
+		}
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="Rare", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string Rare
+		{
+			get { return _Rare; }
+			set { _Rare = value; }
+		}
+		
+		[global::System.ComponentModel.Browsable(false)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
 }

@@ -1,0 +1,6 @@
+/// <summary>
+/// Type of LoginCtrl.loginState.
+/// </summary>
+public enum LoginState
+{
+}
