@@ -59,4 +59,17 @@ public class LoginTests
         Assert.Equal(2, server.logins.Count);
         Assert.Equal("bob", server.logins[1].Suid);
     }
+
+    [Fact]
+    public void AFrameCutShortIsNotReadAsWhole()
+    {
+        MemoryStream stream = new MemoryStream();
+        BinaryWriter writer = new BinaryWriter(stream);
+        writer.Write("PlayerList");
+        writer.Write(4);
+        writer.Write((byte)1);
+        stream.Position = 0;
+
+        Assert.Throws<EndOfStreamException>(() => Message.Read(new BinaryReader(stream)));
+    }
 }

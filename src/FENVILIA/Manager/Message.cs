@@ -21,7 +21,10 @@ namespace FENVILIA.Manager
         {
             string name = reader.ReadString();
             int length = reader.ReadInt32();
-            return new Message(name, reader.ReadBytes(length));
+            byte[] body = reader.ReadBytes(length);
+            if (body.Length < length)
+                throw new EndOfStreamException();
+            return new Message(name, body);
         }
 
         public void Write(BinaryWriter writer)
