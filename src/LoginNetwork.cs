@@ -34,7 +34,7 @@ public class LoginNetwork : ISingleton<LoginNetwork>
     /// </summary>
     public bool OnPlayerListCallback(Message msg)
     {
-        NetworkManager.Instance.SetNetState(FENVILIA.Manager.NetworkManager.GameNetState.InGamePlay, NetworkManager.StateDoing.Doing);
+        NetworkManager.Instance.SetNetState(NetworkManager.GameNetState.InGamePlay, NetworkManager.StateDoing.Doing);
 
         return true;
     }
