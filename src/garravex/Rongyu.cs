@@ -44,8 +44,7 @@ namespace garravex
 			set { _Reward = value; }
 		}
 		/// <summary>
-		/// Name is field 4, after the numbers, so the wire order differs from the field declaration
-		/// order above.
+		/// Name is field 4, after the numbers.
 		/// </summary>
 		[ProtoMember(4, IsRequired=false, Name="Name", DataFormat=DataFormat.Default)]
 		[DefaultValue("")]
